@@ -1,4 +1,3 @@
-using Zalvotia.Iot.Subside.Records;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
